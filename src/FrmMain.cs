@@ -6,6 +6,7 @@ using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -66,6 +67,12 @@ namespace _4TL
         [AccessedThroughProperty("Label2")]
         private Label _Label2;
 
+        [AccessedThroughProperty("Label3")]
+        private Label _Label3;
+
+        [AccessedThroughProperty("Label4")]
+        private Label _Label4;
+
         [AccessedThroughProperty("txtConsole")]
         private TextBox _txtConsole;
 
@@ -84,7 +91,7 @@ namespace _4TL
             MonitoramentoTasks = new List<Task>();
             ConexoesPorIp = new ConcurrentDictionary<string, List<DateTime>>();
             BloqueioIp = new ConcurrentDictionary<string, DateTime>();
-            connectionString = "server=203.0.113.10;user=example_user;password=<password>;database=example_db";
+            connectionString = ConfigurationManager.AppSettings["ConnectionString"] ?? "server=203.0.113.10;user=example_user;password=<password>;database=example_db";
             userIP = string.Empty;
             dllPath = Path.Combine(Path.GetTempPath(), "MySql.Data.dll");
             currentVersion = "1.0.0";
@@ -192,7 +199,7 @@ namespace _4TL
             {
                 using (var wc = new WebClient())
                 {
-                    result = wc.DownloadString("https://api.ipify.org").Trim();
+                    result = wc.DownloadString(ConfigurationManager.AppSettings["ExternalIPUrl"] ?? "https://api.ipify.org").Trim();
                 }
             }
             catch (Exception ex)
@@ -255,7 +262,7 @@ namespace _4TL
         {
             try
             {
-                var url = "https://raw.githubusercontent.com/example-user/dradaRex-Releases/refs/heads/main/sversion.ini";
+                var url = ConfigurationManager.AppSettings["VersionUrl"] ?? "https://raw.githubusercontent.com/example-user/dradaRex-Releases/refs/heads/main/sversion.ini";
                 var webClient = new WebClient();
                 var remoteVersion = webClient.DownloadString(url).Trim();
                 if (IsNewVersion(remoteVersion, currentVersion))
@@ -578,10 +585,7 @@ namespace _4TL
             bool result;
             try
             {
-                using (NetworkStream stream = cliente.GetStream())
-                {
-                    num = stream.Read(buffer, 0, buffer.Length);
-                }
+                num = cliente.Client.Receive(buffer, SocketFlags.Peek);
                 int num2 = 10;
                 int num3 = 1024;
                 if (num < num2 || num > num3)
@@ -797,6 +801,8 @@ namespace _4TL
             PictureBox1 = new PictureBox();
             Label1 = new Label();
             Label2 = new Label();
+            Label3 = new Label();
+            Label4 = new Label();
             txtConsole = new TextBox();
             MySqlConnection1 = new MySqlConnection();
             ((System.ComponentModel.ISupportInitialize)PictureBox1).BeginInit();
@@ -850,6 +856,26 @@ namespace _4TL
             Label2.Size = new Size(15, 20);
             Label2.TabIndex = 63;
             Label2.Text = "-";
+            Label3.AutoSize = true;
+            Label3.BackColor = Color.Transparent;
+            Label3.Cursor = Cursors.Hand;
+            Label3.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            Label3.ForeColor = Color.White;
+            Label3.Location = new Point(110, 222);
+            Label3.Name = "Label3";
+            Label3.Size = new Size(62, 13);
+            Label3.TabIndex = 65;
+            Label3.Text = "Download";
+            Label4.AutoSize = true;
+            Label4.BackColor = Color.Transparent;
+            Label4.Cursor = Cursors.Hand;
+            Label4.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            Label4.ForeColor = Color.White;
+            Label4.Location = new Point(185, 222);
+            Label4.Name = "Label4";
+            Label4.Size = new Size(51, 13);
+            Label4.TabIndex = 66;
+            Label4.Text = "Discord";
             txtConsole.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             txtConsole.Location = new Point(12, 25);
             txtConsole.Multiline = true;
@@ -865,6 +891,8 @@ namespace _4TL
             BackgroundImageLayout = ImageLayout.Stretch;
             ClientSize = new Size(504, 254);
             Controls.Add(txtConsole);
+            Controls.Add(Label4);
+            Controls.Add(Label3);
             Controls.Add(Label2);
             Controls.Add(Label1);
             Controls.Add(PictureBox1);
@@ -999,6 +1027,54 @@ namespace _4TL
                 }
                 _Label2 = value;
                 label = _Label2;
+                if (label != null)
+                {
+                    label.Click += value2;
+                }
+            }
+        }
+
+        internal virtual Label Label3
+        {
+            get
+            {
+                return _Label3;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler value2 = Label3_Click;
+                Label label = _Label3;
+                if (label != null)
+                {
+                    label.Click -= value2;
+                }
+                _Label3 = value;
+                label = _Label3;
+                if (label != null)
+                {
+                    label.Click += value2;
+                }
+            }
+        }
+
+        internal virtual Label Label4
+        {
+            get
+            {
+                return _Label4;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler value2 = Label4_Click;
+                Label label = _Label4;
+                if (label != null)
+                {
+                    label.Click -= value2;
+                }
+                _Label4 = value;
+                label = _Label4;
                 if (label != null)
                 {
                     label.Click += value2;
