@@ -14,6 +14,7 @@ namespace Tests
     // Protect through FrmMain's own listeners on their real ports.
     public class ProtectTests
     {
+        private static readonly int[] Ports = { 7777, 2106, 9014, 3306 };
         private static readonly string IpsFile = Path.Combine(Application.StartupPath, "ips.txt");
 
         [Fact]
@@ -56,13 +57,37 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void ClosingWithProtectOnHidesToTheTrayThenXRemovesTheUserAndCleansUp()
+        {
+            string stubsLog = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("STUBS_LOG", stubsLog);
+            using (var form = StartProtect())
+            {
+                var notifyIcon = new NotifyIcon { Icon = form.Icon };
+                form.Set("notifyIcon", notifyIcon);
+                form.Set("userIP", "127.0.0.8");
+                form.Call("AddUserToDatabase", "127.0.0.8");
+                Assert.Equal(1L, StartTests.CountActiveUsers("127.0.0.8"));
+
+                TestFrmMain.AnsweringDialogs(form.Close);
+                Assert.False(form.Visible);
+                Assert.True(notifyIcon.Visible);
+
+                form.Click(form.Get<Label>("Label1"));
+                Assert.Equal(0L, StartTests.CountActiveUsers("127.0.0.8"));
+                Assert.True(TestFrmMain.PumpUntil(() => Ports.All(PortIsFree)));
+                Assert.True(TestFrmMain.PumpUntil(() => File.ReadAllText(stubsLog).Contains("cmd.exe /c del /s /f /q")));
+            }
+        }
+
         private static TestFrmMain StartProtect()
         {
             var form = new TestFrmMain();
             form.Show();
             TestFrmMain.AnsweringDialogs(() => form.Get<Button>("Button1").PerformClick());
             Assert.True(TestFrmMain.PumpUntil(() => Regex.Matches(form.Console, "Monitoramento iniciado na porta").Count == 4), form.Console);
-            foreach (int port in new[] { 7777, 2106, 9014, 3306 })
+            foreach (int port in Ports)
             {
                 Assert.Contains("Monitoramento iniciado na porta " + port + ".", form.Console);
             }
@@ -73,6 +98,24 @@ namespace Tests
         {
             form.Get<Button>("Button1").PerformClick();
             Assert.True(TestFrmMain.PumpUntil(() => Regex.Matches(form.Console, "Monitoramento finalizado na porta").Count == 4), form.Console);
+        }
+
+        private static bool PortIsFree(int port)
+        {
+            var listener = new TcpListener(IPAddress.Any, port);
+            try
+            {
+                listener.Start();
+                return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
+            finally
+            {
+                listener.Stop();
+            }
         }
 
         private static void Send(string fromAddress, string packet)

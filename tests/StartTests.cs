@@ -65,7 +65,7 @@ namespace Tests
             Assert.False(new LicencaManager().VerificarLicenca("no-such-key", ref hwid));
         }
 
-        private static long CountActiveUsers(string ip)
+        internal static long CountActiveUsers(string ip)
         {
             using (var connection = new MySqlConnection(ConfigurationManager.AppSettings["ConnectionString"]))
             {
