@@ -64,8 +64,7 @@ namespace Tests
             Environment.SetEnvironmentVariable("STUBS_LOG", stubsLog);
             using (var form = StartProtect())
             {
-                var notifyIcon = new NotifyIcon { Icon = form.Icon };
-                form.Set("notifyIcon", notifyIcon);
+                var notifyIcon = form.AddTrayIcon();
                 form.Set("userIP", "127.0.0.8");
                 form.Call("AddUserToDatabase", "127.0.0.8");
                 Assert.Equal(1L, StartTests.CountActiveUsers("127.0.0.8"));

@@ -35,6 +35,14 @@ namespace Tests
             typeof(FrmMain).GetField(field, Member).SetValue(this, value);
         }
 
+        // The tray icon, as FrmMain_Load makes it.
+        public NotifyIcon AddTrayIcon()
+        {
+            var notifyIcon = new NotifyIcon { Icon = Icon };
+            Set("notifyIcon", notifyIcon);
+            return notifyIcon;
+        }
+
         public void Click(Control control)
         {
             typeof(Control).GetMethod("OnClick", Member).Invoke(control, new object[] { EventArgs.Empty });
@@ -67,7 +75,7 @@ namespace Tests
             return condition();
         }
 
-        // Runs the action while any modal message box it shows is answered with its default button.
+        // Runs the action while any modal message box it shows is closed.
         public static void AnsweringDialogs(Action action)
         {
             using (var timer = new System.Windows.Forms.Timer { Interval = 300 })

@@ -34,8 +34,7 @@ namespace Tests
             using (var form = new TestFrmMain())
             {
                 form.Show();
-                form.Set("notifyIcon", new NotifyIcon { Icon = form.Icon });
-                var notifyIcon = form.Get<NotifyIcon>("notifyIcon");
+                var notifyIcon = form.AddTrayIcon();
 
                 ChooseFromMinusMenu(form, "Minimizar");
                 Assert.True(TestFrmMain.PumpUntil(() => form.WindowState == FormWindowState.Minimized));
